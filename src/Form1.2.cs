@@ -1,0 +1,168 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace X_LiveSDtoDAW_VS2022CS;
+
+public partial class Form1 : Form
+{
+    private void Get_SE_Log_Bin_Info(int SDCard)
+    {
+        // bitrate, numsamples are both located in the same place both in 
+        // SE_LOG_BIN or LOG.BIN.
+        //
+        // Starting offset numbering at 1
+        // 1-4 Filewrite DWORD Mark
+        // 5-8  # Channels is a 4-byte DWORD
+        // 9-12 sample rate is a 4-byte DWORD
+        // 25-28 will be the total length of all of the audio channels combined.
+        // 17-20 number of .wav files in block
+        const int numchan_end = 5;
+        const int bitrate_end = 9;
+        const int length_end = 25;
+        const int numfiles_end = 17;
+        string SE_Log_Bin_Path = "";
+
+        // SDCard must be 1 or 2; any other value leaves the path unset.
+        if (SDCard == 1)
+            SE_Log_Bin_Path = strDirExtractSource + "\\SE_LOG.BIN";
+        if (SDCard == 2)
+            SE_Log_Bin_Path = strDirExtractSource2 + "\\SE_LOG.BIN";
+
+
+        // Read the entire file into a byte array
+        byte[] buffer = File.ReadAllBytes(SE_Log_Bin_Path);
+
+        // Offsets in the table above start at 1, so each is reduced by 1 to get the zero-based
+        // index: bytes 5-8 are read from index 4. The file must be at least 28 bytes long, or
+        // BitConverter throws.
+        SE_LOG_BIN_NumChannelsInt = BitConverter.ToInt32(buffer, (numchan_end - 1));
+        txtTrackCount.Text = SE_LOG_BIN_NumChannelsInt.ToString();
+        // Track count and sample rate go into boxes shared by both cards, so the card read last
+        // wins. Only the wave file count is kept per card.
+        ChannelCount = SE_LOG_BIN_NumChannelsInt;
+        SE_LOG_BIN_SampleRateInt = BitConverter.ToInt32(buffer, (bitrate_end - 1));
+        txtBitRate.Text = SE_LOG_BIN_SampleRateInt.ToString();
+        SE_LOG_BIN_TotalLengthInt = BitConverter.ToInt32(buffer, (length_end - 1));
+
+        if (SDCard == 1)
+            SE_LOG_BIN_NumWaveFilesInt = BitConverter.ToInt32(buffer, (numfiles_end - 1));
+        if (SDCard == 2)
+            SE_LOG_BIN_NumWaveFilesInt2 = BitConverter.ToInt32(buffer, (numfiles_end - 1));
+
+        if (SDCard == 1)
+        {
+            txtWaveFiles.Text = SE_LOG_BIN_NumWaveFilesInt.ToString();
+            WaveFileCtr = SE_LOG_BIN_NumWaveFilesInt;
+        }
+        if (SDCard == 2)
+        {
+            txtWaveFiles2.Text = SE_LOG_BIN_NumWaveFilesInt2.ToString();
+            WaveFileCtr2 = SE_LOG_BIN_NumWaveFilesInt2;
+        }
+    }
+
+    private void radioButton48_CheckedChanged(object sender, EventArgs e)
+    {
+    }
+
+    private void txtTrackCount_TextChanged(object sender, EventArgs e)
+    {
+    }
+
+    private void radioButton1SDCard9_CheckedChanged(object sender, EventArgs e)
+    {
+        // This keeps NumSDCards and the second card's path box in step with the selected button.
+        if (radioButton1SDCard.Checked)
+        {
+            radioButton2SDCards.Checked = false;
+            groupBox2SDCardPath.Visible = false;
+            NumSDCards = 1;
+        }
+
+        if (radioButton2SDCards.Checked)
+        {
+            radioButton1SDCard.Checked = false;
+            groupBox2SDCardPath.Visible = true;
+            NumSDCards = 2;
+        }
+    }
+
+    private void button8_Click(object sender, EventArgs e)
+    {
+        // SD Card 2 SE_LOG.BIN
+        OpenFileDialog theDialog = new() {};
+        theDialog.InitialDirectory = @"c:\";
+        theDialog.Filter = "SE_LOG.BIN Files (SE_LOG.BIN)|SE_LOG.BIN;";
+        theDialog.FilterIndex = 0;
+        theDialog.RestoreDirectory = true;
+        theDialog.Title = "Locate and select SE_LOG.BIN File";
+
+        if (theDialog.ShowDialog() != DialogResult.OK)
+            return;
+
+        // we only need the folder.
+
+        string Searchstring = theDialog.FileName;
+        // Cutting at dassel - 1 also drops the separator before the file name. For
+        // "E:\Rec\SE_LOG.BIN", dassel is 7 and the folder is "E:\Rec".
+        int dassel = Searchstring.IndexOf("SE_LOG.BIN");
+        txtMWaveSrc2.Text = theDialog.FileName.Substring(0, dassel - 1);
+        strDirExtractSource2 = txtMWaveSrc2.Text;
+
+        // The folder is joined back with the file name and checked before it is parsed.
+        if (File.Exists(strDirExtractSource2 + "\\SE_LOG.BIN"))
+        {
+            Get_SE_Log_Bin_Info(2);
+        }
+        else
+        {
+            MessageBox.Show("Recording Configuration Session File: " + strDirExtractSource2 + "\\SE_LOG.BIN does not exist, unable to continue.");
+        }
+    }
+
+    private void radioButton2SDCards_CheckedChanged(object sender, EventArgs e)
+    {
+        // This is the same logic as the 1-card handler, so either event gives the same state.
+        if (radioButton1SDCard.Checked)
+        {
+            radioButton2SDCards.Checked = false;
+            groupBox2SDCardPath.Visible = false;
+            NumSDCards = 1;
+        }
+
+        if (radioButton2SDCards.Checked)
+        {
+            radioButton1SDCard.Checked = false;
+            groupBox2SDCardPath.Visible = true;
+            NumSDCards = 2;
+        }
+    }
+
+    private void button12_Click(object sender, EventArgs e)
+    {
+        // Select Output Folder
+
+        FolderBrowserDialog theDialog = new();
+        // Show hidden files and folders
+        theDialog.ShowHiddenFiles = true;
+
+        if (theDialog.ShowDialog() != DialogResult.OK)
+            return;
+
+        txtOutputFolder.Text = theDialog.SelectedPath;
+    }
+
+    /// <summary>
+    /// Clean up any resources being used.
+    /// </summary>
+    /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+    protected override void Dispose(bool disposing)
+    {
+        if (disposing && (components != null))
+        {
+            components.Dispose();
+        }
+        base.Dispose(disposing);
+    }
+}
