@@ -144,8 +144,6 @@ public partial class Form1 : Form
         // Select Output Folder
 
         FolderBrowserDialog theDialog = new();
-        // Show hidden files and folders
-        theDialog.ShowHiddenFiles = true;
 
         if (theDialog.ShowDialog() != DialogResult.OK)
             return;
