@@ -30,13 +30,25 @@ namespace X_LiveSDtoDAW_VS2022CS
 		private static int intSDCardCtr;
 		private static int NumSDCards;
 		private static int intSDCardCount;
+		private static string strDirExtractSource;
+		private static string strDirExtractSource2;
+		private static string strSourceFileName;
+		private static string strDirExtractTarget;
+		private static string strBitRate;
+		private static string strBitDepth;
+		private static string cmd;
+		private static int WaveFileCtr;
+		private static int WaveFileCtr2;
+		private static bool StopProcessing;
+		private static string[] TrackNames = new string[33];
+		private static char Rabbit = '"';
 
 		//Software Info
 		private static string EXE_Location;
-		private static string SoftwareVersion;
-		private static string CRLF;
-		private static char cr1;
-		private static char cr2;
+		private static string SoftwareVersion = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
+		private static string CRLF = "\r\n";
+		private static char cr1 = '\r';
+		private static char cr2 = '\n';
 
 
 		public System.Windows.Forms.ListView ListView1;
@@ -446,6 +458,77 @@ namespace X_LiveSDtoDAW_VS2022CS
 			SetTrackNameVisibility();
 
 
+		}
+
+		private static string App_Path()
+		{
+			return AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\', '/');
+		}
+
+		private static void SetupLog()
+		{
+			Logfile = new StreamWriter(EXE_Location + "\\X-LiveSDtoDAW.log", true);
+			Logfile.AutoFlush = true;
+		}
+
+		private static void PopFileLog(string Entry)
+		{
+			Logfile.WriteLine(DateTime.Now.ToString() + " " + Entry);
+		}
+
+		private static void PopListviewLog(ListView List, string Entry)
+		{
+			ListViewItem i = List.Items.Add(DateTime.Now.ToString());
+			i.SubItems.Add(Entry);
+			// Mono cannot scroll a Details list before it has columns, which Form1_Load adds after its first rows.
+			if (List.Columns.Count > 0)
+				i.EnsureVisible();
+		}
+
+		private static string GetComputerName()
+		{
+			return Environment.MachineName;
+		}
+
+		private static string Decrypt(string Text)
+		{
+			// The licence list's key is not in this code, so nothing is decrypted and no entry matches.
+			return Text;
+		}
+
+		private static bool HandleTrialRegistry()
+		{
+			// The first run's date is recorded once; nothing resets or extends the trial.
+			RegistryKey r = Registry.CurrentUser.CreateSubKey("SOFTWARE\\XLiveSDtoDAW");
+			string s = (string)r.GetValue("TrialStart");
+			if (s == null)
+			{
+				s = DateTime.Today.ToString("yyyy-MM-dd");
+				r.SetValue("TrialStart", s);
+			}
+			r.Close();
+			DaysLeft = 7 - (DateTime.Today - DateTime.ParseExact(s, "yyyy-MM-dd", null)).Days;
+			return DaysLeft > 0;
+		}
+
+		private void GetConfig()
+		{
+			// With nothing saved, each default leaves the designer's choice as it is.
+			txtOutputFolder.Text = Interaction.GetSetting("X-LiveSDtoDAW", "Config", "OutputFolder", txtOutputFolder.Text);
+			radioButton2SDCards.Checked = Interaction.GetSetting("X-LiveSDtoDAW", "Config", "NumSDCards", "1") == "2";
+			RadioButtonBD16.Checked = Interaction.GetSetting("X-LiveSDtoDAW", "Config", "BitDepth", "24") == "16";
+			RadioButtonBD32.Checked = Interaction.GetSetting("X-LiveSDtoDAW", "Config", "BitDepth", "24") == "32";
+			RadioButton6.Checked = Interaction.GetSetting("X-LiveSDtoDAW", "Config", "TrackSelect", "6") == "7";
+		}
+
+		private void SetTrackNameVisibility()
+		{
+			GroupBox3.Visible = RadioButton6.Checked;
+		}
+
+		private void RadioButtonTracks_CheckedChanged(object sender, EventArgs e)
+		{
+			SetTrackNameVisibility();
 		}
 	}
 }
