@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using Microsoft.VisualBasic;
 
 namespace X_LiveSDtoDAW_VS2022CS;
 
@@ -119,6 +120,78 @@ public partial class Form1 : Form
         {
             MessageBox.Show("Recording Configuration Session File: " + strDirExtractSource2 + "\\SE_LOG.BIN does not exist, unable to continue.");
         }
+    }
+
+    private void Button1_Click(object sender, EventArgs e)
+    {
+        // SD Card 1 SE_LOG.BIN
+        OpenFileDialog theDialog = new() {};
+        theDialog.InitialDirectory = @"c:\";
+        theDialog.Filter = "SE_LOG.BIN Files (SE_LOG.BIN)|SE_LOG.BIN;";
+        theDialog.FilterIndex = 0;
+        theDialog.RestoreDirectory = true;
+        theDialog.Title = "Locate and select SE_LOG.BIN File";
+
+        if (theDialog.ShowDialog() != DialogResult.OK)
+            return;
+
+        // we only need the folder, as for SD Card 2.
+        int dassel = theDialog.FileName.IndexOf("SE_LOG.BIN");
+        txtMWaveSrc.Text = theDialog.FileName.Substring(0, dassel - 1);
+        strDirExtractSource = txtMWaveSrc.Text;
+
+        if (File.Exists(strDirExtractSource + "\\SE_LOG.BIN"))
+        {
+            Get_SE_Log_Bin_Info(1);
+        }
+        else
+        {
+            MessageBox.Show("Recording Configuration Session File: " + strDirExtractSource + "\\SE_LOG.BIN does not exist, unable to continue.");
+        }
+    }
+
+    private void CmdGo_Click(object sender, EventArgs e)
+    {
+        // A two-card run leaves card 2's folder and file count in these, so each run starts from card 1.
+        strDirExtractSource = txtMWaveSrc.Text;
+        WaveFileCtr = SE_LOG_BIN_NumWaveFilesInt;
+        // Extract_Multi_Wave_Files joins the file number straight onto the target folder.
+        strDirExtractTarget = txtOutputFolder.Text + "\\";
+        strBitRate = txtBitRate.Text;
+        if (RadioButtonBD16.Checked)
+            strBitDepth = "16";
+        if (RadioButtonBD24.Checked)
+            strBitDepth = "24";
+        if (RadioButtonBD32.Checked)
+            strBitDepth = "32";
+        TrackSelect = RadioButton6.Checked ? 7 : 6;
+        for (int i = 1; i <= 32; i++)
+            TrackNames[i] = GroupBox3.Controls["T" + i].Text;
+        StopProcessing = false;
+        WaveFilesFound = 0;
+
+        // GetConfig restores these at the next start.
+        Interaction.SaveSetting("X-LiveSDtoDAW", "Config", "OutputFolder", txtOutputFolder.Text);
+        Interaction.SaveSetting("X-LiveSDtoDAW", "Config", "NumSDCards", NumSDCards.ToString());
+        Interaction.SaveSetting("X-LiveSDtoDAW", "Config", "BitDepth", strBitDepth);
+        Interaction.SaveSetting("X-LiveSDtoDAW", "Config", "TrackSelect", TrackSelect.ToString());
+
+        intSDCardCtr = 1;
+        Extract_Multi_Wave_Files();
+        if (NumSDCards == 2 && !StopProcessing)
+        {
+            intSDCardCtr = 2;
+            Extract_Multi_Wave_Files();
+        }
+        PopListviewLog(ListView1, "CmdGo_Click(), Wave Files Found: " + WaveFilesFound.ToString());
+        PopFileLog("CmdGo_Click(), Wave Files Found: " + WaveFilesFound.ToString());
+    }
+
+    private void CmdStop_Click(object sender, EventArgs e)
+    {
+        StopProcessing = true;
+        PopListviewLog(ListView1, "CmdStop_Click(), Stop requested.");
+        PopFileLog("CmdStop_Click(), Stop requested.");
     }
 
     private void radioButton2SDCards_CheckedChanged(object sender, EventArgs e)

@@ -214,6 +214,7 @@ namespace X_LiveSDtoDAW_VS2022CS
 			this.Button1.TabIndex = 2;
 			this.Button1.Text = "Browse...";
 			this.Button1.UseVisualStyleBackColor = true;
+			this.Button1.Click += new System.EventHandler(this.Button1_Click);
 			// 
 			// groupSDCards
 			// 
@@ -1090,6 +1091,7 @@ namespace X_LiveSDtoDAW_VS2022CS
 			this.CmdGo.TabIndex = 10;
 			this.CmdGo.Text = "Go";
 			this.CmdGo.UseVisualStyleBackColor = true;
+			this.CmdGo.Click += new System.EventHandler(this.CmdGo_Click);
 			// 
 			// CmdStop
 			// 
@@ -1099,6 +1101,7 @@ namespace X_LiveSDtoDAW_VS2022CS
 			this.CmdStop.TabIndex = 11;
 			this.CmdStop.Text = "Stop";
 			this.CmdStop.UseVisualStyleBackColor = true;
+			this.CmdStop.Click += new System.EventHandler(this.CmdStop_Click);
 			// 
 			// CmdExit
 			// 

@@ -126,9 +126,9 @@ namespace X_LiveSDtoDAW_VS2022CS
                                 Process p = new Process();
                                 PopListviewLog(ListView1, "Extract_Multi_Wave_Files(), Extracting Wave File: " + strDirExtractSource + @"\" + strSourceFileName);
                                 PopFileLog("Extract_Multi_Wave_Files(), Extracting Wave File: " + strDirExtractSource + @"\" + strSourceFileName);
-                                // The executable path is wrapped the same way as the file paths.
+                                // The executable path is a file name, not wrapped like the file paths in cmd.
                                 // ffmpeg is expected in EXE_Location.
-                                p = Process.Start(Rabbit + EXE_Location + @"\" + "ffmpeg.exe" + Rabbit, cmd);
+                                p = Process.Start(EXE_Location + @"\" + "ffmpeg.exe", cmd);
                                 // The UI is pumped once so the log entries above can repaint
                                 // before the thread blocks.
                                 Application.DoEvents();
@@ -242,7 +242,7 @@ namespace X_LiveSDtoDAW_VS2022CS
                                 Process p = new Process();
                                 PopListviewLog(ListView1, "Extract_Multi_Wave_Files(), Extracting Wave File: " + strDirExtractSource + @"\" + strSourceFileName);
                                 PopFileLog("Extract_Multi_Wave_Files(), Extracting Wave File: " + strDirExtractSource + @"\" + strSourceFileName);
-                                p = Process.Start(Rabbit + EXE_Location + @"\" + "ffmpeg.exe" + Rabbit, cmd);
+                                p = Process.Start(EXE_Location + @"\" + "ffmpeg.exe", cmd);
                                 Application.DoEvents();
                                 // Runs are sequential here too, one ffmpeg at a time.
                                 p.WaitForExit();
