@@ -194,6 +194,47 @@ public partial class Form1 : Form
         PopFileLog("CmdStop_Click(), Stop requested.");
     }
 
+    private void saveTrackListToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        SaveFileDialog theDialog = new() {};
+        theDialog.Filter = "Track List Files (*.txt)|*.txt";
+        theDialog.Title = "Save Track List";
+
+        if (theDialog.ShowDialog() != DialogResult.OK)
+            return;
+
+        // One name a line, T1 to T32 in order.
+        string[] names = new string[32];
+        for (int i = 1; i <= 32; i++)
+            names[i - 1] = GroupBox3.Controls["T" + i].Text;
+        File.WriteAllLines(theDialog.FileName, names);
+    }
+
+    private void openTrackListToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        OpenFileDialog theDialog = new() {};
+        theDialog.Filter = "Track List Files (*.txt)|*.txt";
+        theDialog.Title = "Open Track List";
+
+        if (theDialog.ShowDialog() != DialogResult.OK)
+            return;
+
+        string[] names = File.ReadAllLines(theDialog.FileName);
+        for (int i = 1; i <= 32 && i <= names.Length; i++)
+            GroupBox3.Controls["T" + i].Text = names[i - 1];
+    }
+
+    private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+    {
+        // The title bar holds the version and the licence or trial state.
+        MessageBox.Show(Text, "About X-Live SD to DAW");
+    }
+
+    private void CmdExit_Click(object sender, EventArgs e)
+    {
+        Close();
+    }
+
     private void radioButton2SDCards_CheckedChanged(object sender, EventArgs e)
     {
         // This is the same logic as the 1-card handler, so either event gives the same state.

@@ -154,12 +154,14 @@ namespace X_LiveSDtoDAW_VS2022CS
 			this.openTrackListToolStripMenuItem.Name = "openTrackListToolStripMenuItem";
 			this.openTrackListToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
 			this.openTrackListToolStripMenuItem.Text = "&Open Track List...";
+			this.openTrackListToolStripMenuItem.Click += new System.EventHandler(this.openTrackListToolStripMenuItem_Click);
 			// 
 			// saveTrackListToolStripMenuItem
 			// 
 			this.saveTrackListToolStripMenuItem.Name = "saveTrackListToolStripMenuItem";
 			this.saveTrackListToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
 			this.saveTrackListToolStripMenuItem.Text = "&Save Track List...";
+			this.saveTrackListToolStripMenuItem.Click += new System.EventHandler(this.saveTrackListToolStripMenuItem_Click);
 			// 
 			// toolStripMenuItem1
 			// 
@@ -171,12 +173,14 @@ namespace X_LiveSDtoDAW_VS2022CS
 			this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
 			this.aboutToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
 			this.aboutToolStripMenuItem.Text = "&About";
+			this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
 			// 
 			// exitToolStripMenuItem
 			// 
 			this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
 			this.exitToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
 			this.exitToolStripMenuItem.Text = "E&xit";
+			this.exitToolStripMenuItem.Click += new System.EventHandler(this.CmdExit_Click);
 			// 
 			// Frame1
 			// 
@@ -1111,6 +1115,7 @@ namespace X_LiveSDtoDAW_VS2022CS
 			this.CmdExit.TabIndex = 12;
 			this.CmdExit.Text = "Exit";
 			this.CmdExit.UseVisualStyleBackColor = true;
+			this.CmdExit.Click += new System.EventHandler(this.CmdExit_Click);
 			// 
 			// Form1
 			// 

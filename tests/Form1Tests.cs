@@ -171,6 +171,19 @@ namespace X_LiveSDtoDAW_VS2022CS.Tests
 			Assert.True(((RadioButton)Box(g, "RadioButton6")).Checked);
 		}
 
+		[Fact]
+		public void ExitAndTheExitButtonCloseTheWindow()
+		{
+			Form1 f = new Form1();
+			((ToolStripMenuItem)Get(f, "exitToolStripMenuItem")).PerformClick();
+			Assert.True(f.IsDisposed);
+
+			Form1 g = new Form1();
+			// PerformClick needs a shown button; OnClick raises the same Click event.
+			typeof(Button).GetMethod("OnClick", Any).Invoke(Get(g, "CmdExit"), new object[] { EventArgs.Empty });
+			Assert.True(g.IsDisposed);
+		}
+
 		private static void SetTrialRecord(object Value)
 		{
 			// Mono drops a key's cached values when any handle on it closes, so each change opens its own.
