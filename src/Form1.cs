@@ -516,8 +516,9 @@ namespace X_LiveSDtoDAW_VS2022CS
 			// With nothing saved, each default leaves the designer's choice as it is.
 			txtOutputFolder.Text = Interaction.GetSetting("X-LiveSDtoDAW", "Config", "OutputFolder", txtOutputFolder.Text);
 			radioButton2SDCards.Checked = Interaction.GetSetting("X-LiveSDtoDAW", "Config", "NumSDCards", "1") == "2";
-			RadioButtonBD16.Checked = Interaction.GetSetting("X-LiveSDtoDAW", "Config", "BitDepth", "24") == "16";
-			RadioButtonBD32.Checked = Interaction.GetSetting("X-LiveSDtoDAW", "Config", "BitDepth", "24") == "32";
+			string b = Interaction.GetSetting("X-LiveSDtoDAW", "Config", "BitDepth", "24");
+			RadioButtonBD16.Checked = b == "16";
+			RadioButtonBD32.Checked = b == "32";
 			RadioButton6.Checked = Interaction.GetSetting("X-LiveSDtoDAW", "Config", "TrackSelect", "6") == "7";
 		}
 
