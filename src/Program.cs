@@ -123,7 +123,7 @@ namespace X_LiveSDtoDAW_VS2022CS
                         {
                             try
                             {
-                                Process p = new Process();
+                                Process p;
                                 PopListviewLog(ListView1, "Extract_Multi_Wave_Files(), Extracting Wave File: " + strDirExtractSource + @"\" + strSourceFileName);
                                 PopFileLog("Extract_Multi_Wave_Files(), Extracting Wave File: " + strDirExtractSource + @"\" + strSourceFileName);
                                 // The executable path is a file name, not wrapped like the file paths in cmd.
@@ -136,6 +136,7 @@ namespace X_LiveSDtoDAW_VS2022CS
                                 // are converted one at a time and in order. The UI is not
                                 // repainted while ffmpeg runs.
                                 p.WaitForExit(); // Wait until process has completed before proceeding.
+                                p.Dispose();
                                 PopListviewLog(ListView1, "Extract_Multi_Wave_Files(), Extract of Wave File: " + strDirExtractSource + @"\" + strSourceFileName + " completed.");
                                 PopFileLog("Extract_Multi_Wave_Files(), Extract of Wave File: " + strDirExtractSource + @"\" + strSourceFileName + " completed.");
                             }
@@ -239,13 +240,14 @@ namespace X_LiveSDtoDAW_VS2022CS
                         {
                             try
                             {
-                                Process p = new Process();
+                                Process p;
                                 PopListviewLog(ListView1, "Extract_Multi_Wave_Files(), Extracting Wave File: " + strDirExtractSource + @"\" + strSourceFileName);
                                 PopFileLog("Extract_Multi_Wave_Files(), Extracting Wave File: " + strDirExtractSource + @"\" + strSourceFileName);
                                 p = Process.Start(EXE_Location + @"\" + "ffmpeg.exe", cmd);
                                 Application.DoEvents();
                                 // Runs are sequential here too, one ffmpeg at a time.
                                 p.WaitForExit();
+                                p.Dispose();
                                 // A second pump after ffmpeg exits lets the UI catch up before the
                                 // next file. No completion line is logged in this branch.
                                 Application.DoEvents();
