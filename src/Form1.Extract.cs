@@ -58,64 +58,64 @@ namespace X_LiveSDtoDAW_VS2022CS
                     // ones. Any other value finds the file but builds and runs nothing.
                     if (TrackSelect == 6) // Build the command to Extract all tracks of the Interleaved Wav File
                     {
-                        // Every input and output path is placed between Rabbit values, the same
+                        // Every input and output path is placed between Quote marks, the same
                         // way on every path in the command.
-                        cmd = " -i " + Rabbit + strDirExtractSource + @"\" + strSourceFileName + Rabbit;
+                        cmd = " -i " + Quote + strDirExtractSource + @"\" + strSourceFileName + Quote;
                         // Each output is a separate -ar / -acodec / -map_channel group, so one
                         // ffmpeg run writes every mono file. map_channel indexes are zero-based
                         // and file suffixes one-based: channel 0.0.4 goes to
                         // "<OutFileCtr>-05.wav". The output name is strDirExtractTarget joined
                         // directly to the number, with no separator added here. With OutFileCtr 3
                         // this channel's file ends in "3-01.wav".
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.0 " + Rabbit + strDirExtractTarget + OutFileCtr + "-01.wav" + Rabbit + " ";
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.1 " + Rabbit + strDirExtractTarget + OutFileCtr + "-02.wav" + Rabbit + " ";
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.2 " + Rabbit + strDirExtractTarget + OutFileCtr + "-03.wav" + Rabbit + " ";
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.3 " + Rabbit + strDirExtractTarget + OutFileCtr + "-04.wav" + Rabbit + " ";
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.4 " + Rabbit + strDirExtractTarget + OutFileCtr + "-05.wav" + Rabbit + " ";
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.5 " + Rabbit + strDirExtractTarget + OutFileCtr + "-06.wav" + Rabbit + " ";
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.6 " + Rabbit + strDirExtractTarget + OutFileCtr + "-07.wav" + Rabbit + " ";
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.7 " + Rabbit + strDirExtractTarget + OutFileCtr + "-08.wav" + Rabbit + " ";
+                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.0 " + Quote + strDirExtractTarget + OutFileCtr + "-01.wav" + Quote + " ";
+                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.1 " + Quote + strDirExtractTarget + OutFileCtr + "-02.wav" + Quote + " ";
+                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.2 " + Quote + strDirExtractTarget + OutFileCtr + "-03.wav" + Quote + " ";
+                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.3 " + Quote + strDirExtractTarget + OutFileCtr + "-04.wav" + Quote + " ";
+                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.4 " + Quote + strDirExtractTarget + OutFileCtr + "-05.wav" + Quote + " ";
+                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.5 " + Quote + strDirExtractTarget + OutFileCtr + "-06.wav" + Quote + " ";
+                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.6 " + Quote + strDirExtractTarget + OutFileCtr + "-07.wav" + Quote + " ";
+                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.7 " + Quote + strDirExtractTarget + OutFileCtr + "-08.wav" + Quote + " ";
                         // Channels 1–8 are always written. When ChannelCount is neither 16 nor 32,
                         // only those 8 outputs are produced.
                         if (ChannelCount == 16)
                         {
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Rabbit + strDirExtractTarget + OutFileCtr + "-09.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Rabbit + strDirExtractTarget + OutFileCtr + "-10.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Rabbit + strDirExtractTarget + OutFileCtr + "-11.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Rabbit + strDirExtractTarget + OutFileCtr + "-12.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Rabbit + strDirExtractTarget + OutFileCtr + "-13.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Rabbit + strDirExtractTarget + OutFileCtr + "-14.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Rabbit + strDirExtractTarget + OutFileCtr + "-15.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Rabbit + strDirExtractTarget + OutFileCtr + "-16.wav" + Rabbit + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Quote + strDirExtractTarget + OutFileCtr + "-09.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Quote + strDirExtractTarget + OutFileCtr + "-10.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Quote + strDirExtractTarget + OutFileCtr + "-11.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Quote + strDirExtractTarget + OutFileCtr + "-12.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Quote + strDirExtractTarget + OutFileCtr + "-13.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Quote + strDirExtractTarget + OutFileCtr + "-14.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Quote + strDirExtractTarget + OutFileCtr + "-15.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Quote + strDirExtractTarget + OutFileCtr + "-16.wav" + Quote + " ";
                         }
                         // The 16 and 32 checks are exclusive. The 32-channel block therefore
                         // repeats channels 9–16 itself rather than relying on the block above.
                         if (ChannelCount == 32)
                         {
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Rabbit + strDirExtractTarget + OutFileCtr + "-09.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Rabbit + strDirExtractTarget + OutFileCtr + "-10.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Rabbit + strDirExtractTarget + OutFileCtr + "-11.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Rabbit + strDirExtractTarget + OutFileCtr + "-12.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Rabbit + strDirExtractTarget + OutFileCtr + "-13.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Rabbit + strDirExtractTarget + OutFileCtr + "-14.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Rabbit + strDirExtractTarget + OutFileCtr + "-15.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Rabbit + strDirExtractTarget + OutFileCtr + "-16.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.16 " + Rabbit + strDirExtractTarget + OutFileCtr + "-17.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.17 " + Rabbit + strDirExtractTarget + OutFileCtr + "-18.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.18 " + Rabbit + strDirExtractTarget + OutFileCtr + "-19.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.19 " + Rabbit + strDirExtractTarget + OutFileCtr + "-20.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.20 " + Rabbit + strDirExtractTarget + OutFileCtr + "-21.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.21 " + Rabbit + strDirExtractTarget + OutFileCtr + "-22.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.22 " + Rabbit + strDirExtractTarget + OutFileCtr + "-23.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.23 " + Rabbit + strDirExtractTarget + OutFileCtr + "-24.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.24 " + Rabbit + strDirExtractTarget + OutFileCtr + "-25.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.25 " + Rabbit + strDirExtractTarget + OutFileCtr + "-26.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.26 " + Rabbit + strDirExtractTarget + OutFileCtr + "-27.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.27 " + Rabbit + strDirExtractTarget + OutFileCtr + "-28.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.28 " + Rabbit + strDirExtractTarget + OutFileCtr + "-29.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.29 " + Rabbit + strDirExtractTarget + OutFileCtr + "-30.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.30 " + Rabbit + strDirExtractTarget + OutFileCtr + "-31.wav" + Rabbit + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.31 " + Rabbit + strDirExtractTarget + OutFileCtr + "-32.wav" + Rabbit + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Quote + strDirExtractTarget + OutFileCtr + "-09.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Quote + strDirExtractTarget + OutFileCtr + "-10.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Quote + strDirExtractTarget + OutFileCtr + "-11.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Quote + strDirExtractTarget + OutFileCtr + "-12.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Quote + strDirExtractTarget + OutFileCtr + "-13.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Quote + strDirExtractTarget + OutFileCtr + "-14.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Quote + strDirExtractTarget + OutFileCtr + "-15.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Quote + strDirExtractTarget + OutFileCtr + "-16.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.16 " + Quote + strDirExtractTarget + OutFileCtr + "-17.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.17 " + Quote + strDirExtractTarget + OutFileCtr + "-18.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.18 " + Quote + strDirExtractTarget + OutFileCtr + "-19.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.19 " + Quote + strDirExtractTarget + OutFileCtr + "-20.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.20 " + Quote + strDirExtractTarget + OutFileCtr + "-21.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.21 " + Quote + strDirExtractTarget + OutFileCtr + "-22.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.22 " + Quote + strDirExtractTarget + OutFileCtr + "-23.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.23 " + Quote + strDirExtractTarget + OutFileCtr + "-24.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.24 " + Quote + strDirExtractTarget + OutFileCtr + "-25.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.25 " + Quote + strDirExtractTarget + OutFileCtr + "-26.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.26 " + Quote + strDirExtractTarget + OutFileCtr + "-27.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.27 " + Quote + strDirExtractTarget + OutFileCtr + "-28.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.28 " + Quote + strDirExtractTarget + OutFileCtr + "-29.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.29 " + Quote + strDirExtractTarget + OutFileCtr + "-30.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.30 " + Quote + strDirExtractTarget + OutFileCtr + "-31.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.31 " + Quote + strDirExtractTarget + OutFileCtr + "-32.wav" + Quote + " ";
                         }
                         // In TestMode the command is still built and the file counted as found,
                         // but ffmpeg never runs and nothing is written.
@@ -183,57 +183,57 @@ namespace X_LiveSDtoDAW_VS2022CS
                         }
                         // The named-track command is rebuilt from scratch for each file, so
                         // selections cannot leak between files.
-                        cmd = " -i " + Rabbit + strDirExtractSource + @"\" + strSourceFileName + Rabbit; // 8/9/2019
+                        cmd = " -i " + Quote + strDirExtractSource + @"\" + strSourceFileName + Quote; // 8/9/2019
                         // An empty name skips that channel, and only exact "" counts as empty.
                         // Output numbers still follow the channel position: naming only tracks 2
                         // and 5 gives "-02.wav" and "-05.wav".
-                        if (TrackNames[1] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.0 " + Rabbit + strDirExtractTarget + OutFileCtr + "-01.wav" + Rabbit + " "; }
-                        if (TrackNames[2] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.1 " + Rabbit + strDirExtractTarget + OutFileCtr + "-02.wav" + Rabbit + " "; }
-                        if (TrackNames[3] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.2 " + Rabbit + strDirExtractTarget + OutFileCtr + "-03.wav" + Rabbit + " "; }
-                        if (TrackNames[4] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.3 " + Rabbit + strDirExtractTarget + OutFileCtr + "-04.wav" + Rabbit + " "; }
-                        if (TrackNames[5] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.4 " + Rabbit + strDirExtractTarget + OutFileCtr + "-05.wav" + Rabbit + " "; }
-                        if (TrackNames[6] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.5 " + Rabbit + strDirExtractTarget + OutFileCtr + "-06.wav" + Rabbit + " "; }
-                        if (TrackNames[7] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.6 " + Rabbit + strDirExtractTarget + OutFileCtr + "-07.wav" + Rabbit + " "; }
-                        if (TrackNames[8] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.7 " + Rabbit + strDirExtractTarget + OutFileCtr + "-08.wav" + Rabbit + " "; }
+                        if (TrackNames[1] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.0 " + Quote + strDirExtractTarget + OutFileCtr + "-01.wav" + Quote + " "; }
+                        if (TrackNames[2] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.1 " + Quote + strDirExtractTarget + OutFileCtr + "-02.wav" + Quote + " "; }
+                        if (TrackNames[3] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.2 " + Quote + strDirExtractTarget + OutFileCtr + "-03.wav" + Quote + " "; }
+                        if (TrackNames[4] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.3 " + Quote + strDirExtractTarget + OutFileCtr + "-04.wav" + Quote + " "; }
+                        if (TrackNames[5] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.4 " + Quote + strDirExtractTarget + OutFileCtr + "-05.wav" + Quote + " "; }
+                        if (TrackNames[6] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.5 " + Quote + strDirExtractTarget + OutFileCtr + "-06.wav" + Quote + " "; }
+                        if (TrackNames[7] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.6 " + Quote + strDirExtractTarget + OutFileCtr + "-07.wav" + Quote + " "; }
+                        if (TrackNames[8] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.7 " + Quote + strDirExtractTarget + OutFileCtr + "-08.wav" + Quote + " "; }
                         // As in the all-tracks block, names 9 and up apply only when ChannelCount
                         // is 16 or 32. Names 17–32 apply only at 32.
                         if (ChannelCount == 16)
                         {
-                            if (TrackNames[9] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Rabbit + strDirExtractTarget + OutFileCtr + "-09.wav" + Rabbit + " "; }
-                            if (TrackNames[10] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Rabbit + strDirExtractTarget + OutFileCtr + "-10.wav" + Rabbit + " "; }
-                            if (TrackNames[11] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Rabbit + strDirExtractTarget + OutFileCtr + "-11.wav" + Rabbit + " "; }
-                            if (TrackNames[12] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Rabbit + strDirExtractTarget + OutFileCtr + "-12.wav" + Rabbit + " "; }
-                            if (TrackNames[13] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Rabbit + strDirExtractTarget + OutFileCtr + "-13.wav" + Rabbit + " "; }
-                            if (TrackNames[14] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Rabbit + strDirExtractTarget + OutFileCtr + "-14.wav" + Rabbit + " "; }
-                            if (TrackNames[15] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Rabbit + strDirExtractTarget + OutFileCtr + "-15.wav" + Rabbit + " "; }
-                            if (TrackNames[16] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Rabbit + strDirExtractTarget + OutFileCtr + "-16.wav" + Rabbit + " "; }
+                            if (TrackNames[9] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Quote + strDirExtractTarget + OutFileCtr + "-09.wav" + Quote + " "; }
+                            if (TrackNames[10] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Quote + strDirExtractTarget + OutFileCtr + "-10.wav" + Quote + " "; }
+                            if (TrackNames[11] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Quote + strDirExtractTarget + OutFileCtr + "-11.wav" + Quote + " "; }
+                            if (TrackNames[12] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Quote + strDirExtractTarget + OutFileCtr + "-12.wav" + Quote + " "; }
+                            if (TrackNames[13] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Quote + strDirExtractTarget + OutFileCtr + "-13.wav" + Quote + " "; }
+                            if (TrackNames[14] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Quote + strDirExtractTarget + OutFileCtr + "-14.wav" + Quote + " "; }
+                            if (TrackNames[15] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Quote + strDirExtractTarget + OutFileCtr + "-15.wav" + Quote + " "; }
+                            if (TrackNames[16] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Quote + strDirExtractTarget + OutFileCtr + "-16.wav" + Quote + " "; }
                         }
                         if (ChannelCount == 32)
                         {
-                            if (TrackNames[9] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Rabbit + strDirExtractTarget + OutFileCtr + "-09.wav" + Rabbit + " "; }
-                            if (TrackNames[10] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Rabbit + strDirExtractTarget + OutFileCtr + "-10.wav" + Rabbit + " "; }
-                            if (TrackNames[11] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Rabbit + strDirExtractTarget + OutFileCtr + "-11.wav" + Rabbit + " "; }
-                            if (TrackNames[12] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Rabbit + strDirExtractTarget + OutFileCtr + "-12.wav" + Rabbit + " "; }
-                            if (TrackNames[13] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Rabbit + strDirExtractTarget + OutFileCtr + "-13.wav" + Rabbit + " "; }
-                            if (TrackNames[14] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Rabbit + strDirExtractTarget + OutFileCtr + "-14.wav" + Rabbit + " "; }
-                            if (TrackNames[15] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Rabbit + strDirExtractTarget + OutFileCtr + "-15.wav" + Rabbit + " "; }
-                            if (TrackNames[16] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Rabbit + strDirExtractTarget + OutFileCtr + "-16.wav" + Rabbit + " "; }
-                            if (TrackNames[17] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.16 " + Rabbit + strDirExtractTarget + OutFileCtr + "-17.wav" + Rabbit + " "; }
-                            if (TrackNames[18] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.17 " + Rabbit + strDirExtractTarget + OutFileCtr + "-18.wav" + Rabbit + " "; }
-                            if (TrackNames[19] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.18 " + Rabbit + strDirExtractTarget + OutFileCtr + "-19.wav" + Rabbit + " "; }
-                            if (TrackNames[20] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.19 " + Rabbit + strDirExtractTarget + OutFileCtr + "-20.wav" + Rabbit + " "; }
-                            if (TrackNames[21] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.20 " + Rabbit + strDirExtractTarget + OutFileCtr + "-21.wav" + Rabbit + " "; }
-                            if (TrackNames[22] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.21 " + Rabbit + strDirExtractTarget + OutFileCtr + "-22.wav" + Rabbit + " "; }
-                            if (TrackNames[23] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.22 " + Rabbit + strDirExtractTarget + OutFileCtr + "-23.wav" + Rabbit + " "; }
-                            if (TrackNames[24] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.23 " + Rabbit + strDirExtractTarget + OutFileCtr + "-24.wav" + Rabbit + " "; }
-                            if (TrackNames[25] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.24 " + Rabbit + strDirExtractTarget + OutFileCtr + "-25.wav" + Rabbit + " "; }
-                            if (TrackNames[26] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.25 " + Rabbit + strDirExtractTarget + OutFileCtr + "-26.wav" + Rabbit + " "; }
-                            if (TrackNames[27] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.26 " + Rabbit + strDirExtractTarget + OutFileCtr + "-27.wav" + Rabbit + " "; }
-                            if (TrackNames[28] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.27 " + Rabbit + strDirExtractTarget + OutFileCtr + "-28.wav" + Rabbit + " "; }
-                            if (TrackNames[29] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.28 " + Rabbit + strDirExtractTarget + OutFileCtr + "-29.wav" + Rabbit + " "; }
-                            if (TrackNames[30] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.29 " + Rabbit + strDirExtractTarget + OutFileCtr + "-30.wav" + Rabbit + " "; }
-                            if (TrackNames[31] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.30 " + Rabbit + strDirExtractTarget + OutFileCtr + "-31.wav" + Rabbit + " "; }
-                            if (TrackNames[32] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.31 " + Rabbit + strDirExtractTarget + OutFileCtr + "-32.wav" + Rabbit + " "; }
+                            if (TrackNames[9] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Quote + strDirExtractTarget + OutFileCtr + "-09.wav" + Quote + " "; }
+                            if (TrackNames[10] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Quote + strDirExtractTarget + OutFileCtr + "-10.wav" + Quote + " "; }
+                            if (TrackNames[11] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Quote + strDirExtractTarget + OutFileCtr + "-11.wav" + Quote + " "; }
+                            if (TrackNames[12] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Quote + strDirExtractTarget + OutFileCtr + "-12.wav" + Quote + " "; }
+                            if (TrackNames[13] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Quote + strDirExtractTarget + OutFileCtr + "-13.wav" + Quote + " "; }
+                            if (TrackNames[14] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Quote + strDirExtractTarget + OutFileCtr + "-14.wav" + Quote + " "; }
+                            if (TrackNames[15] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Quote + strDirExtractTarget + OutFileCtr + "-15.wav" + Quote + " "; }
+                            if (TrackNames[16] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Quote + strDirExtractTarget + OutFileCtr + "-16.wav" + Quote + " "; }
+                            if (TrackNames[17] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.16 " + Quote + strDirExtractTarget + OutFileCtr + "-17.wav" + Quote + " "; }
+                            if (TrackNames[18] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.17 " + Quote + strDirExtractTarget + OutFileCtr + "-18.wav" + Quote + " "; }
+                            if (TrackNames[19] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.18 " + Quote + strDirExtractTarget + OutFileCtr + "-19.wav" + Quote + " "; }
+                            if (TrackNames[20] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.19 " + Quote + strDirExtractTarget + OutFileCtr + "-20.wav" + Quote + " "; }
+                            if (TrackNames[21] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.20 " + Quote + strDirExtractTarget + OutFileCtr + "-21.wav" + Quote + " "; }
+                            if (TrackNames[22] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.21 " + Quote + strDirExtractTarget + OutFileCtr + "-22.wav" + Quote + " "; }
+                            if (TrackNames[23] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.22 " + Quote + strDirExtractTarget + OutFileCtr + "-23.wav" + Quote + " "; }
+                            if (TrackNames[24] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.23 " + Quote + strDirExtractTarget + OutFileCtr + "-24.wav" + Quote + " "; }
+                            if (TrackNames[25] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.24 " + Quote + strDirExtractTarget + OutFileCtr + "-25.wav" + Quote + " "; }
+                            if (TrackNames[26] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.25 " + Quote + strDirExtractTarget + OutFileCtr + "-26.wav" + Quote + " "; }
+                            if (TrackNames[27] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.26 " + Quote + strDirExtractTarget + OutFileCtr + "-27.wav" + Quote + " "; }
+                            if (TrackNames[28] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.27 " + Quote + strDirExtractTarget + OutFileCtr + "-28.wav" + Quote + " "; }
+                            if (TrackNames[29] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.28 " + Quote + strDirExtractTarget + OutFileCtr + "-29.wav" + Quote + " "; }
+                            if (TrackNames[30] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.29 " + Quote + strDirExtractTarget + OutFileCtr + "-30.wav" + Quote + " "; }
+                            if (TrackNames[31] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.30 " + Quote + strDirExtractTarget + OutFileCtr + "-31.wav" + Quote + " "; }
+                            if (TrackNames[32] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.31 " + Quote + strDirExtractTarget + OutFileCtr + "-32.wav" + Quote + " "; }
                         }
                         // TestMode skips execution here exactly as in the all-tracks branch.
                         if (!TestMode)

@@ -104,11 +104,10 @@ public partial class Form1 : Form
 
         // we only need the folder.
 
-        string Searchstring = theDialog.FileName;
-        // Cutting at dassel - 1 also drops the separator before the file name. For
-        // "E:\Rec\SE_LOG.BIN", dassel is 7 and the folder is "E:\Rec".
-        int dassel = Searchstring.IndexOf("SE_LOG.BIN");
-        txtMWaveSrc2.Text = theDialog.FileName.Substring(0, dassel - 1);
+        // Cutting at fileNameStart - 1 also drops the separator before the file name. For
+        // "E:\Rec\SE_LOG.BIN", fileNameStart is 7 and the folder is "E:\Rec".
+        int fileNameStart = theDialog.FileName.IndexOf("SE_LOG.BIN");
+        txtMWaveSrc2.Text = theDialog.FileName.Substring(0, fileNameStart - 1);
         strDirExtractSource2 = txtMWaveSrc2.Text;
 
         // The folder is joined back with the file name and checked before it is parsed.
@@ -136,8 +135,8 @@ public partial class Form1 : Form
             return;
 
         // we only need the folder, as for SD Card 2.
-        int dassel = theDialog.FileName.IndexOf("SE_LOG.BIN");
-        txtMWaveSrc.Text = theDialog.FileName.Substring(0, dassel - 1);
+        int fileNameStart = theDialog.FileName.IndexOf("SE_LOG.BIN");
+        txtMWaveSrc.Text = theDialog.FileName.Substring(0, fileNameStart - 1);
         strDirExtractSource = txtMWaveSrc.Text;
 
         if (File.Exists(strDirExtractSource + "\\SE_LOG.BIN"))

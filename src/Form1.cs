@@ -41,7 +41,7 @@ namespace X_LiveSDtoDAW_VS2022CS
 		private static int WaveFileCtr2;
 		private static bool StopProcessing;
 		private static string[] TrackNames = new string[33];
-		private static char Rabbit = '"';
+		private static char Quote = '"';
 
 		//Software Info
 		private static string EXE_Location;
