@@ -32,9 +32,9 @@ namespace X_LiveSDtoDAW_VS2022CS
 			this.label17 = new System.Windows.Forms.Label();
 			this.txtOutputFolder = new System.Windows.Forms.TextBox();
 			this.button12 = new System.Windows.Forms.Button();
-			this.BitRateGroup = new System.Windows.Forms.GroupBox();
+			this.SessionGroup = new System.Windows.Forms.GroupBox();
 			this.label6 = new System.Windows.Forms.Label();
-			this.txtBitRate = new System.Windows.Forms.TextBox();
+			this.txtSampleRate = new System.Windows.Forms.TextBox();
 			this.label7 = new System.Windows.Forms.Label();
 			this.txtTrackCount = new System.Windows.Forms.TextBox();
 			this.label8 = new System.Windows.Forms.Label();
@@ -122,7 +122,7 @@ namespace X_LiveSDtoDAW_VS2022CS
 			this.groupSDCards.SuspendLayout();
 			this.groupBox2SDCardPath.SuspendLayout();
 			this.groupBox5.SuspendLayout();
-			this.BitRateGroup.SuspendLayout();
+			this.SessionGroup.SuspendLayout();
 			this.GroupBox4.SuspendLayout();
 			this.groupBox1.SuspendLayout();
 			this.GroupBox3.SuspendLayout();
@@ -332,22 +332,22 @@ namespace X_LiveSDtoDAW_VS2022CS
 			this.button12.UseVisualStyleBackColor = true;
 			this.button12.Click += new System.EventHandler(this.button12_Click);
 			// 
-			// BitRateGroup
+			// SessionGroup
 			// 
-			this.BitRateGroup.Controls.Add(this.label6);
-			this.BitRateGroup.Controls.Add(this.txtBitRate);
-			this.BitRateGroup.Controls.Add(this.label7);
-			this.BitRateGroup.Controls.Add(this.txtTrackCount);
-			this.BitRateGroup.Controls.Add(this.label8);
-			this.BitRateGroup.Controls.Add(this.txtWaveFiles);
-			this.BitRateGroup.Controls.Add(this.label18);
-			this.BitRateGroup.Controls.Add(this.txtWaveFiles2);
-			this.BitRateGroup.Location = new System.Drawing.Point(614, 30);
-			this.BitRateGroup.Name = "BitRateGroup";
-			this.BitRateGroup.Size = new System.Drawing.Size(574, 95);
-			this.BitRateGroup.TabIndex = 5;
-			this.BitRateGroup.TabStop = false;
-			this.BitRateGroup.Text = "Session (SE_LOG.BIN)";
+			this.SessionGroup.Controls.Add(this.label6);
+			this.SessionGroup.Controls.Add(this.txtSampleRate);
+			this.SessionGroup.Controls.Add(this.label7);
+			this.SessionGroup.Controls.Add(this.txtTrackCount);
+			this.SessionGroup.Controls.Add(this.label8);
+			this.SessionGroup.Controls.Add(this.txtWaveFiles);
+			this.SessionGroup.Controls.Add(this.label18);
+			this.SessionGroup.Controls.Add(this.txtWaveFiles2);
+			this.SessionGroup.Location = new System.Drawing.Point(614, 30);
+			this.SessionGroup.Name = "SessionGroup";
+			this.SessionGroup.Size = new System.Drawing.Size(574, 95);
+			this.SessionGroup.TabIndex = 5;
+			this.SessionGroup.TabStop = false;
+			this.SessionGroup.Text = "Session (SE_LOG.BIN)";
 			// 
 			// label6
 			// 
@@ -358,12 +358,12 @@ namespace X_LiveSDtoDAW_VS2022CS
 			this.label6.TabIndex = 0;
 			this.label6.Text = "Sample rate:";
 			// 
-			// txtBitRate
+			// txtSampleRate
 			// 
-			this.txtBitRate.Location = new System.Drawing.Point(130, 20);
-			this.txtBitRate.Name = "txtBitRate";
-			this.txtBitRate.Size = new System.Drawing.Size(100, 20);
-			this.txtBitRate.TabIndex = 1;
+			this.txtSampleRate.Location = new System.Drawing.Point(130, 20);
+			this.txtSampleRate.Name = "txtSampleRate";
+			this.txtSampleRate.Size = new System.Drawing.Size(100, 20);
+			this.txtSampleRate.TabIndex = 1;
 			// 
 			// label7
 			// 
@@ -1127,7 +1127,7 @@ namespace X_LiveSDtoDAW_VS2022CS
 			this.Controls.Add(this.GroupBox3);
 			this.Controls.Add(this.groupBox1);
 			this.Controls.Add(this.GroupBox4);
-			this.Controls.Add(this.BitRateGroup);
+			this.Controls.Add(this.SessionGroup);
 			this.Controls.Add(this.groupBox5);
 			this.Controls.Add(this.groupBox2SDCardPath);
 			this.Controls.Add(this.groupSDCards);
@@ -1147,8 +1147,8 @@ namespace X_LiveSDtoDAW_VS2022CS
 			this.groupBox2SDCardPath.PerformLayout();
 			this.groupBox5.ResumeLayout(false);
 			this.groupBox5.PerformLayout();
-			this.BitRateGroup.ResumeLayout(false);
-			this.BitRateGroup.PerformLayout();
+			this.SessionGroup.ResumeLayout(false);
+			this.SessionGroup.PerformLayout();
 			this.GroupBox4.ResumeLayout(false);
 			this.GroupBox4.PerformLayout();
 			this.groupBox1.ResumeLayout(false);

@@ -67,55 +67,55 @@ namespace X_LiveSDtoDAW_VS2022CS
                         // "<OutFileCtr>-05.wav". The output name is strDirExtractTarget joined
                         // directly to the number, with no separator added here. With OutFileCtr 3
                         // this channel's file ends in "3-01.wav".
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.0 " + Quote + strDirExtractTarget + OutFileCtr + "-01.wav" + Quote + " ";
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.1 " + Quote + strDirExtractTarget + OutFileCtr + "-02.wav" + Quote + " ";
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.2 " + Quote + strDirExtractTarget + OutFileCtr + "-03.wav" + Quote + " ";
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.3 " + Quote + strDirExtractTarget + OutFileCtr + "-04.wav" + Quote + " ";
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.4 " + Quote + strDirExtractTarget + OutFileCtr + "-05.wav" + Quote + " ";
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.5 " + Quote + strDirExtractTarget + OutFileCtr + "-06.wav" + Quote + " ";
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.6 " + Quote + strDirExtractTarget + OutFileCtr + "-07.wav" + Quote + " ";
-                        cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.7 " + Quote + strDirExtractTarget + OutFileCtr + "-08.wav" + Quote + " ";
+                        cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.0 " + Quote + strDirExtractTarget + OutFileCtr + "-01.wav" + Quote + " ";
+                        cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.1 " + Quote + strDirExtractTarget + OutFileCtr + "-02.wav" + Quote + " ";
+                        cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.2 " + Quote + strDirExtractTarget + OutFileCtr + "-03.wav" + Quote + " ";
+                        cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.3 " + Quote + strDirExtractTarget + OutFileCtr + "-04.wav" + Quote + " ";
+                        cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.4 " + Quote + strDirExtractTarget + OutFileCtr + "-05.wav" + Quote + " ";
+                        cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.5 " + Quote + strDirExtractTarget + OutFileCtr + "-06.wav" + Quote + " ";
+                        cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.6 " + Quote + strDirExtractTarget + OutFileCtr + "-07.wav" + Quote + " ";
+                        cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.7 " + Quote + strDirExtractTarget + OutFileCtr + "-08.wav" + Quote + " ";
                         // Channels 1–8 are always written. When ChannelCount is neither 16 nor 32,
                         // only those 8 outputs are produced.
                         if (ChannelCount == 16)
                         {
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Quote + strDirExtractTarget + OutFileCtr + "-09.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Quote + strDirExtractTarget + OutFileCtr + "-10.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Quote + strDirExtractTarget + OutFileCtr + "-11.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Quote + strDirExtractTarget + OutFileCtr + "-12.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Quote + strDirExtractTarget + OutFileCtr + "-13.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Quote + strDirExtractTarget + OutFileCtr + "-14.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Quote + strDirExtractTarget + OutFileCtr + "-15.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Quote + strDirExtractTarget + OutFileCtr + "-16.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Quote + strDirExtractTarget + OutFileCtr + "-09.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Quote + strDirExtractTarget + OutFileCtr + "-10.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Quote + strDirExtractTarget + OutFileCtr + "-11.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Quote + strDirExtractTarget + OutFileCtr + "-12.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Quote + strDirExtractTarget + OutFileCtr + "-13.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Quote + strDirExtractTarget + OutFileCtr + "-14.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Quote + strDirExtractTarget + OutFileCtr + "-15.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Quote + strDirExtractTarget + OutFileCtr + "-16.wav" + Quote + " ";
                         }
                         // The 16 and 32 checks are exclusive. The 32-channel block therefore
                         // repeats channels 9–16 itself rather than relying on the block above.
                         if (ChannelCount == 32)
                         {
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Quote + strDirExtractTarget + OutFileCtr + "-09.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Quote + strDirExtractTarget + OutFileCtr + "-10.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Quote + strDirExtractTarget + OutFileCtr + "-11.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Quote + strDirExtractTarget + OutFileCtr + "-12.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Quote + strDirExtractTarget + OutFileCtr + "-13.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Quote + strDirExtractTarget + OutFileCtr + "-14.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Quote + strDirExtractTarget + OutFileCtr + "-15.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Quote + strDirExtractTarget + OutFileCtr + "-16.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.16 " + Quote + strDirExtractTarget + OutFileCtr + "-17.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.17 " + Quote + strDirExtractTarget + OutFileCtr + "-18.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.18 " + Quote + strDirExtractTarget + OutFileCtr + "-19.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.19 " + Quote + strDirExtractTarget + OutFileCtr + "-20.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.20 " + Quote + strDirExtractTarget + OutFileCtr + "-21.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.21 " + Quote + strDirExtractTarget + OutFileCtr + "-22.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.22 " + Quote + strDirExtractTarget + OutFileCtr + "-23.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.23 " + Quote + strDirExtractTarget + OutFileCtr + "-24.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.24 " + Quote + strDirExtractTarget + OutFileCtr + "-25.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.25 " + Quote + strDirExtractTarget + OutFileCtr + "-26.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.26 " + Quote + strDirExtractTarget + OutFileCtr + "-27.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.27 " + Quote + strDirExtractTarget + OutFileCtr + "-28.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.28 " + Quote + strDirExtractTarget + OutFileCtr + "-29.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.29 " + Quote + strDirExtractTarget + OutFileCtr + "-30.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.30 " + Quote + strDirExtractTarget + OutFileCtr + "-31.wav" + Quote + " ";
-                            cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.31 " + Quote + strDirExtractTarget + OutFileCtr + "-32.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Quote + strDirExtractTarget + OutFileCtr + "-09.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Quote + strDirExtractTarget + OutFileCtr + "-10.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Quote + strDirExtractTarget + OutFileCtr + "-11.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Quote + strDirExtractTarget + OutFileCtr + "-12.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Quote + strDirExtractTarget + OutFileCtr + "-13.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Quote + strDirExtractTarget + OutFileCtr + "-14.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Quote + strDirExtractTarget + OutFileCtr + "-15.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Quote + strDirExtractTarget + OutFileCtr + "-16.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.16 " + Quote + strDirExtractTarget + OutFileCtr + "-17.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.17 " + Quote + strDirExtractTarget + OutFileCtr + "-18.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.18 " + Quote + strDirExtractTarget + OutFileCtr + "-19.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.19 " + Quote + strDirExtractTarget + OutFileCtr + "-20.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.20 " + Quote + strDirExtractTarget + OutFileCtr + "-21.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.21 " + Quote + strDirExtractTarget + OutFileCtr + "-22.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.22 " + Quote + strDirExtractTarget + OutFileCtr + "-23.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.23 " + Quote + strDirExtractTarget + OutFileCtr + "-24.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.24 " + Quote + strDirExtractTarget + OutFileCtr + "-25.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.25 " + Quote + strDirExtractTarget + OutFileCtr + "-26.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.26 " + Quote + strDirExtractTarget + OutFileCtr + "-27.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.27 " + Quote + strDirExtractTarget + OutFileCtr + "-28.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.28 " + Quote + strDirExtractTarget + OutFileCtr + "-29.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.29 " + Quote + strDirExtractTarget + OutFileCtr + "-30.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.30 " + Quote + strDirExtractTarget + OutFileCtr + "-31.wav" + Quote + " ";
+                            cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.31 " + Quote + strDirExtractTarget + OutFileCtr + "-32.wav" + Quote + " ";
                         }
                         // In TestMode the command is still built and the file counted as found,
                         // but ffmpeg never runs and nothing is written.
@@ -187,53 +187,53 @@ namespace X_LiveSDtoDAW_VS2022CS
                         // An empty name skips that channel, and only exact "" counts as empty.
                         // Output numbers still follow the channel position: naming only tracks 2
                         // and 5 gives "-02.wav" and "-05.wav".
-                        if (TrackNames[1] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.0 " + Quote + strDirExtractTarget + OutFileCtr + "-01.wav" + Quote + " "; }
-                        if (TrackNames[2] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.1 " + Quote + strDirExtractTarget + OutFileCtr + "-02.wav" + Quote + " "; }
-                        if (TrackNames[3] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.2 " + Quote + strDirExtractTarget + OutFileCtr + "-03.wav" + Quote + " "; }
-                        if (TrackNames[4] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.3 " + Quote + strDirExtractTarget + OutFileCtr + "-04.wav" + Quote + " "; }
-                        if (TrackNames[5] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.4 " + Quote + strDirExtractTarget + OutFileCtr + "-05.wav" + Quote + " "; }
-                        if (TrackNames[6] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.5 " + Quote + strDirExtractTarget + OutFileCtr + "-06.wav" + Quote + " "; }
-                        if (TrackNames[7] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.6 " + Quote + strDirExtractTarget + OutFileCtr + "-07.wav" + Quote + " "; }
-                        if (TrackNames[8] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.7 " + Quote + strDirExtractTarget + OutFileCtr + "-08.wav" + Quote + " "; }
+                        if (TrackNames[1] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.0 " + Quote + strDirExtractTarget + OutFileCtr + "-01.wav" + Quote + " "; }
+                        if (TrackNames[2] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.1 " + Quote + strDirExtractTarget + OutFileCtr + "-02.wav" + Quote + " "; }
+                        if (TrackNames[3] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.2 " + Quote + strDirExtractTarget + OutFileCtr + "-03.wav" + Quote + " "; }
+                        if (TrackNames[4] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.3 " + Quote + strDirExtractTarget + OutFileCtr + "-04.wav" + Quote + " "; }
+                        if (TrackNames[5] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.4 " + Quote + strDirExtractTarget + OutFileCtr + "-05.wav" + Quote + " "; }
+                        if (TrackNames[6] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.5 " + Quote + strDirExtractTarget + OutFileCtr + "-06.wav" + Quote + " "; }
+                        if (TrackNames[7] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.6 " + Quote + strDirExtractTarget + OutFileCtr + "-07.wav" + Quote + " "; }
+                        if (TrackNames[8] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.7 " + Quote + strDirExtractTarget + OutFileCtr + "-08.wav" + Quote + " "; }
                         // As in the all-tracks block, names 9 and up apply only when ChannelCount
                         // is 16 or 32. Names 17–32 apply only at 32.
                         if (ChannelCount == 16)
                         {
-                            if (TrackNames[9] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Quote + strDirExtractTarget + OutFileCtr + "-09.wav" + Quote + " "; }
-                            if (TrackNames[10] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Quote + strDirExtractTarget + OutFileCtr + "-10.wav" + Quote + " "; }
-                            if (TrackNames[11] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Quote + strDirExtractTarget + OutFileCtr + "-11.wav" + Quote + " "; }
-                            if (TrackNames[12] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Quote + strDirExtractTarget + OutFileCtr + "-12.wav" + Quote + " "; }
-                            if (TrackNames[13] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Quote + strDirExtractTarget + OutFileCtr + "-13.wav" + Quote + " "; }
-                            if (TrackNames[14] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Quote + strDirExtractTarget + OutFileCtr + "-14.wav" + Quote + " "; }
-                            if (TrackNames[15] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Quote + strDirExtractTarget + OutFileCtr + "-15.wav" + Quote + " "; }
-                            if (TrackNames[16] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Quote + strDirExtractTarget + OutFileCtr + "-16.wav" + Quote + " "; }
+                            if (TrackNames[9] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Quote + strDirExtractTarget + OutFileCtr + "-09.wav" + Quote + " "; }
+                            if (TrackNames[10] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Quote + strDirExtractTarget + OutFileCtr + "-10.wav" + Quote + " "; }
+                            if (TrackNames[11] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Quote + strDirExtractTarget + OutFileCtr + "-11.wav" + Quote + " "; }
+                            if (TrackNames[12] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Quote + strDirExtractTarget + OutFileCtr + "-12.wav" + Quote + " "; }
+                            if (TrackNames[13] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Quote + strDirExtractTarget + OutFileCtr + "-13.wav" + Quote + " "; }
+                            if (TrackNames[14] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Quote + strDirExtractTarget + OutFileCtr + "-14.wav" + Quote + " "; }
+                            if (TrackNames[15] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Quote + strDirExtractTarget + OutFileCtr + "-15.wav" + Quote + " "; }
+                            if (TrackNames[16] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Quote + strDirExtractTarget + OutFileCtr + "-16.wav" + Quote + " "; }
                         }
                         if (ChannelCount == 32)
                         {
-                            if (TrackNames[9] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Quote + strDirExtractTarget + OutFileCtr + "-09.wav" + Quote + " "; }
-                            if (TrackNames[10] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Quote + strDirExtractTarget + OutFileCtr + "-10.wav" + Quote + " "; }
-                            if (TrackNames[11] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Quote + strDirExtractTarget + OutFileCtr + "-11.wav" + Quote + " "; }
-                            if (TrackNames[12] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Quote + strDirExtractTarget + OutFileCtr + "-12.wav" + Quote + " "; }
-                            if (TrackNames[13] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Quote + strDirExtractTarget + OutFileCtr + "-13.wav" + Quote + " "; }
-                            if (TrackNames[14] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Quote + strDirExtractTarget + OutFileCtr + "-14.wav" + Quote + " "; }
-                            if (TrackNames[15] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Quote + strDirExtractTarget + OutFileCtr + "-15.wav" + Quote + " "; }
-                            if (TrackNames[16] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Quote + strDirExtractTarget + OutFileCtr + "-16.wav" + Quote + " "; }
-                            if (TrackNames[17] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.16 " + Quote + strDirExtractTarget + OutFileCtr + "-17.wav" + Quote + " "; }
-                            if (TrackNames[18] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.17 " + Quote + strDirExtractTarget + OutFileCtr + "-18.wav" + Quote + " "; }
-                            if (TrackNames[19] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.18 " + Quote + strDirExtractTarget + OutFileCtr + "-19.wav" + Quote + " "; }
-                            if (TrackNames[20] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.19 " + Quote + strDirExtractTarget + OutFileCtr + "-20.wav" + Quote + " "; }
-                            if (TrackNames[21] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.20 " + Quote + strDirExtractTarget + OutFileCtr + "-21.wav" + Quote + " "; }
-                            if (TrackNames[22] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.21 " + Quote + strDirExtractTarget + OutFileCtr + "-22.wav" + Quote + " "; }
-                            if (TrackNames[23] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.22 " + Quote + strDirExtractTarget + OutFileCtr + "-23.wav" + Quote + " "; }
-                            if (TrackNames[24] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.23 " + Quote + strDirExtractTarget + OutFileCtr + "-24.wav" + Quote + " "; }
-                            if (TrackNames[25] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.24 " + Quote + strDirExtractTarget + OutFileCtr + "-25.wav" + Quote + " "; }
-                            if (TrackNames[26] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.25 " + Quote + strDirExtractTarget + OutFileCtr + "-26.wav" + Quote + " "; }
-                            if (TrackNames[27] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.26 " + Quote + strDirExtractTarget + OutFileCtr + "-27.wav" + Quote + " "; }
-                            if (TrackNames[28] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.27 " + Quote + strDirExtractTarget + OutFileCtr + "-28.wav" + Quote + " "; }
-                            if (TrackNames[29] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.28 " + Quote + strDirExtractTarget + OutFileCtr + "-29.wav" + Quote + " "; }
-                            if (TrackNames[30] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.29 " + Quote + strDirExtractTarget + OutFileCtr + "-30.wav" + Quote + " "; }
-                            if (TrackNames[31] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.30 " + Quote + strDirExtractTarget + OutFileCtr + "-31.wav" + Quote + " "; }
-                            if (TrackNames[32] != "") { cmd = cmd + " -ar " + strBitRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.31 " + Quote + strDirExtractTarget + OutFileCtr + "-32.wav" + Quote + " "; }
+                            if (TrackNames[9] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.8 " + Quote + strDirExtractTarget + OutFileCtr + "-09.wav" + Quote + " "; }
+                            if (TrackNames[10] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.9 " + Quote + strDirExtractTarget + OutFileCtr + "-10.wav" + Quote + " "; }
+                            if (TrackNames[11] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.10 " + Quote + strDirExtractTarget + OutFileCtr + "-11.wav" + Quote + " "; }
+                            if (TrackNames[12] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.11 " + Quote + strDirExtractTarget + OutFileCtr + "-12.wav" + Quote + " "; }
+                            if (TrackNames[13] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.12 " + Quote + strDirExtractTarget + OutFileCtr + "-13.wav" + Quote + " "; }
+                            if (TrackNames[14] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.13 " + Quote + strDirExtractTarget + OutFileCtr + "-14.wav" + Quote + " "; }
+                            if (TrackNames[15] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.14 " + Quote + strDirExtractTarget + OutFileCtr + "-15.wav" + Quote + " "; }
+                            if (TrackNames[16] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.15 " + Quote + strDirExtractTarget + OutFileCtr + "-16.wav" + Quote + " "; }
+                            if (TrackNames[17] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.16 " + Quote + strDirExtractTarget + OutFileCtr + "-17.wav" + Quote + " "; }
+                            if (TrackNames[18] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.17 " + Quote + strDirExtractTarget + OutFileCtr + "-18.wav" + Quote + " "; }
+                            if (TrackNames[19] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.18 " + Quote + strDirExtractTarget + OutFileCtr + "-19.wav" + Quote + " "; }
+                            if (TrackNames[20] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.19 " + Quote + strDirExtractTarget + OutFileCtr + "-20.wav" + Quote + " "; }
+                            if (TrackNames[21] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.20 " + Quote + strDirExtractTarget + OutFileCtr + "-21.wav" + Quote + " "; }
+                            if (TrackNames[22] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.21 " + Quote + strDirExtractTarget + OutFileCtr + "-22.wav" + Quote + " "; }
+                            if (TrackNames[23] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.22 " + Quote + strDirExtractTarget + OutFileCtr + "-23.wav" + Quote + " "; }
+                            if (TrackNames[24] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.23 " + Quote + strDirExtractTarget + OutFileCtr + "-24.wav" + Quote + " "; }
+                            if (TrackNames[25] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.24 " + Quote + strDirExtractTarget + OutFileCtr + "-25.wav" + Quote + " "; }
+                            if (TrackNames[26] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.25 " + Quote + strDirExtractTarget + OutFileCtr + "-26.wav" + Quote + " "; }
+                            if (TrackNames[27] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.26 " + Quote + strDirExtractTarget + OutFileCtr + "-27.wav" + Quote + " "; }
+                            if (TrackNames[28] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.27 " + Quote + strDirExtractTarget + OutFileCtr + "-28.wav" + Quote + " "; }
+                            if (TrackNames[29] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.28 " + Quote + strDirExtractTarget + OutFileCtr + "-29.wav" + Quote + " "; }
+                            if (TrackNames[30] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.29 " + Quote + strDirExtractTarget + OutFileCtr + "-30.wav" + Quote + " "; }
+                            if (TrackNames[31] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.30 " + Quote + strDirExtractTarget + OutFileCtr + "-31.wav" + Quote + " "; }
+                            if (TrackNames[32] != "") { cmd = cmd + " -ar " + strSampleRate + " -acodec pcm_s" + strBitDepth + "le -map_channel 0.0.31 " + Quote + strDirExtractTarget + OutFileCtr + "-32.wav" + Quote + " "; }
                         }
                         // TestMode skips execution here exactly as in the all-tracks branch.
                         if (!TestMode)

@@ -9,7 +9,7 @@ public partial class Form1 : Form
 {
     private void Get_SE_Log_Bin_Info(int SDCard)
     {
-        // bitrate, numsamples are both located in the same place both in 
+        // sample rate, numsamples are both located in the same place both in 
         // SE_LOG_BIN or LOG.BIN.
         //
         // Starting offset numbering at 1
@@ -18,10 +18,10 @@ public partial class Form1 : Form
         // 9-12 sample rate is a 4-byte DWORD
         // 25-28 will be the total length of all of the audio channels combined.
         // 17-20 number of .wav files in block
-        const int numchan_end = 5;
-        const int bitrate_end = 9;
-        const int length_end = 25;
-        const int numfiles_end = 17;
+        const int numchan_offset = 5;
+        const int samplerate_offset = 9;
+        const int length_offset = 25;
+        const int numfiles_offset = 17;
         string SE_Log_Bin_Path = "";
 
         // SDCard must be 1 or 2; any other value leaves the path unset.
@@ -37,19 +37,19 @@ public partial class Form1 : Form
         // Offsets in the table above start at 1, so each is reduced by 1 to get the zero-based
         // index: bytes 5-8 are read from index 4. The file must be at least 28 bytes long, or
         // BitConverter throws.
-        SE_LOG_BIN_NumChannelsInt = BitConverter.ToInt32(buffer, (numchan_end - 1));
+        SE_LOG_BIN_NumChannelsInt = BitConverter.ToInt32(buffer, numchan_offset - 1);
         txtTrackCount.Text = SE_LOG_BIN_NumChannelsInt.ToString();
         // Track count and sample rate go into boxes shared by both cards, so the card read last
         // wins. Only the wave file count is kept per card.
         ChannelCount = SE_LOG_BIN_NumChannelsInt;
-        SE_LOG_BIN_SampleRateInt = BitConverter.ToInt32(buffer, (bitrate_end - 1));
-        txtBitRate.Text = SE_LOG_BIN_SampleRateInt.ToString();
-        SE_LOG_BIN_TotalLengthInt = BitConverter.ToInt32(buffer, (length_end - 1));
+        SE_LOG_BIN_SampleRateInt = BitConverter.ToInt32(buffer, samplerate_offset - 1);
+        txtSampleRate.Text = SE_LOG_BIN_SampleRateInt.ToString();
+        SE_LOG_BIN_TotalLengthInt = BitConverter.ToInt32(buffer, length_offset - 1);
 
         if (SDCard == 1)
-            SE_LOG_BIN_NumWaveFilesInt = BitConverter.ToInt32(buffer, (numfiles_end - 1));
+            SE_LOG_BIN_NumWaveFilesInt = BitConverter.ToInt32(buffer, numfiles_offset - 1);
         if (SDCard == 2)
-            SE_LOG_BIN_NumWaveFilesInt2 = BitConverter.ToInt32(buffer, (numfiles_end - 1));
+            SE_LOG_BIN_NumWaveFilesInt2 = BitConverter.ToInt32(buffer, numfiles_offset - 1);
 
         if (SDCard == 1)
         {
@@ -156,7 +156,7 @@ public partial class Form1 : Form
         WaveFileCtr = SE_LOG_BIN_NumWaveFilesInt;
         // Extract_Multi_Wave_Files joins the file number straight onto the target folder.
         strDirExtractTarget = txtOutputFolder.Text + "\\";
-        strBitRate = txtBitRate.Text;
+        strSampleRate = txtSampleRate.Text;
         if (RadioButtonBD16.Checked)
             strBitDepth = "16";
         if (RadioButtonBD24.Checked)

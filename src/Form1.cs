@@ -34,7 +34,7 @@ namespace X_LiveSDtoDAW_VS2022CS
 		private static string strDirExtractSource2;
 		private static string strSourceFileName;
 		private static string strDirExtractTarget;
-		private static string strBitRate;
+		private static string strSampleRate;
 		private static string strBitDepth;
 		private static string cmd;
 		private static int WaveFileCtr;
@@ -163,9 +163,9 @@ namespace X_LiveSDtoDAW_VS2022CS
 		private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
 		private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-		private System.Windows.Forms.GroupBox BitRateGroup;
+		private System.Windows.Forms.GroupBox SessionGroup;
 		private System.Windows.Forms.TextBox txtWaveFiles;
-		private System.Windows.Forms.TextBox txtBitRate;
+		private System.Windows.Forms.TextBox txtSampleRate;
 		private System.Windows.Forms.TextBox txtTrackCount;
 		private System.Windows.Forms.Label label8;
 		private System.Windows.Forms.Label label7;
@@ -448,7 +448,7 @@ namespace X_LiveSDtoDAW_VS2022CS
 			ListView1.Columns.Add("Log Entry", 1155, HorizontalAlignment.Left);
 
 			// These boxes are display-only and the user cannot edit them.
-			txtBitRate.Enabled = false;
+			txtSampleRate.Enabled = false;
 			txtWaveFiles.Enabled = false;
 			txtWaveFiles2.Enabled = false;
 			txtTrackCount.Enabled = false;

@@ -119,7 +119,7 @@ namespace X_LiveSDtoDAW_VS2022CS.Tests
 		{
 			Form1 f = Start(MakeSession(3, 1), NewFolder());
 			Assert.Equal("8", Box(f, "txtTrackCount").Text);
-			Assert.Equal("48000", Box(f, "txtBitRate").Text);
+			Assert.Equal("48000", Box(f, "txtSampleRate").Text);
 			Assert.Equal("3", Box(f, "txtWaveFiles").Text);
 		}
 
