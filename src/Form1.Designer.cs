@@ -242,7 +242,7 @@ namespace X_LiveSDtoDAW_VS2022CS
 			this.radioButton1SDCard.TabStop = true;
 			this.radioButton1SDCard.Text = "1 SD Card";
 			this.radioButton1SDCard.UseVisualStyleBackColor = true;
-			this.radioButton1SDCard.CheckedChanged += new System.EventHandler(this.radioButton1SDCard9_CheckedChanged);
+			this.radioButton1SDCard.CheckedChanged += new System.EventHandler(this.radioButton1SDCard_CheckedChanged);
 			// 
 			// radioButton2SDCards
 			// 

@@ -71,7 +71,7 @@ public partial class Form1 : Form
     {
     }
 
-    private void radioButton1SDCard9_CheckedChanged(object sender, EventArgs e)
+    private void radioButton1SDCard_CheckedChanged(object sender, EventArgs e)
     {
         // This keeps NumSDCards and the second card's path box in step with the selected button.
         if (radioButton1SDCard.Checked)
