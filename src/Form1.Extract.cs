@@ -123,12 +123,11 @@ namespace X_LiveSDtoDAW_VS2022CS
                         {
                             try
                             {
-                                Process p;
                                 PopListviewLog(ListView1, "Extract_Multi_Wave_Files(), Extracting Wave File: " + strDirExtractSource + @"\" + strSourceFileName);
                                 PopFileLog("Extract_Multi_Wave_Files(), Extracting Wave File: " + strDirExtractSource + @"\" + strSourceFileName);
                                 // The executable path is a file name, not wrapped like the file paths in cmd.
                                 // ffmpeg is expected in EXE_Location.
-                                p = Process.Start(EXE_Location + @"\" + "ffmpeg.exe", cmd);
+                                Process p = Process.Start(EXE_Location + @"\" + "ffmpeg.exe", cmd);
                                 // The UI is pumped once so the log entries above can repaint
                                 // before the thread blocks.
                                 Application.DoEvents();
@@ -145,8 +144,8 @@ namespace X_LiveSDtoDAW_VS2022CS
                                 // On an exception the remaining files on this card are not
                                 // attempted, and the counters are not advanced. StopProcessing is
                                 // set so the caller can stop as well.
-                                PopListviewLog(ListView1, "Extract_Multi_Wave_Files(), Error: " + myerror.Message.ToString() + " " + strDirExtractSource + @"\" + strSourceFileName);
-                                PopFileLog("Extract_Multi_Wave_Files(), Error: " + myerror.Message.ToString() + " " + strDirExtractSource + @"\" + strSourceFileName);
+                                PopListviewLog(ListView1, "Extract_Multi_Wave_Files(), Error: " + myerror.Message + " " + strDirExtractSource + @"\" + strSourceFileName);
+                                PopFileLog("Extract_Multi_Wave_Files(), Error: " + myerror.Message + " " + strDirExtractSource + @"\" + strSourceFileName);
                                 StopProcessing = true;
                                 return; // Exit Method
                             }
@@ -240,10 +239,9 @@ namespace X_LiveSDtoDAW_VS2022CS
                         {
                             try
                             {
-                                Process p;
                                 PopListviewLog(ListView1, "Extract_Multi_Wave_Files(), Extracting Wave File: " + strDirExtractSource + @"\" + strSourceFileName);
                                 PopFileLog("Extract_Multi_Wave_Files(), Extracting Wave File: " + strDirExtractSource + @"\" + strSourceFileName);
-                                p = Process.Start(EXE_Location + @"\" + "ffmpeg.exe", cmd);
+                                Process p = Process.Start(EXE_Location + @"\" + "ffmpeg.exe", cmd);
                                 Application.DoEvents();
                                 // Runs are sequential here too, one ffmpeg at a time.
                                 p.WaitForExit();
@@ -257,8 +255,8 @@ namespace X_LiveSDtoDAW_VS2022CS
                                 // The error handling matches the all-tracks branch: the failure is
                                 // logged with the source path, StopProcessing is set, and the rest
                                 // of the card is skipped.
-                                PopListviewLog(ListView1, "Extract_Multi_Wave_Files(), Error: " + myerror.Message.ToString() + " " + strDirExtractSource + @"\" + strSourceFileName);
-                                PopFileLog("Extract_Multi_Wave_Files(), Error: " + myerror.Message.ToString() + " " + strDirExtractSource + @"\" + strSourceFileName);
+                                PopListviewLog(ListView1, "Extract_Multi_Wave_Files(), Error: " + myerror.Message + " " + strDirExtractSource + @"\" + strSourceFileName);
+                                PopFileLog("Extract_Multi_Wave_Files(), Error: " + myerror.Message + " " + strDirExtractSource + @"\" + strSourceFileName);
                                 StopProcessing = true;
                                 return; // Exit Method
                             }

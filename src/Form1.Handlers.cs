@@ -92,7 +92,7 @@ public partial class Form1 : Form
     private void button8_Click(object sender, EventArgs e)
     {
         // SD Card 2 SE_LOG.BIN
-        OpenFileDialog theDialog = new() {};
+        OpenFileDialog theDialog = new();
         theDialog.InitialDirectory = @"c:\";
         theDialog.Filter = "SE_LOG.BIN Files (SE_LOG.BIN)|SE_LOG.BIN;";
         theDialog.FilterIndex = 0;
@@ -124,7 +124,7 @@ public partial class Form1 : Form
     private void Button1_Click(object sender, EventArgs e)
     {
         // SD Card 1 SE_LOG.BIN
-        OpenFileDialog theDialog = new() {};
+        OpenFileDialog theDialog = new();
         theDialog.InitialDirectory = @"c:\";
         theDialog.Filter = "SE_LOG.BIN Files (SE_LOG.BIN)|SE_LOG.BIN;";
         theDialog.FilterIndex = 0;
@@ -195,7 +195,7 @@ public partial class Form1 : Form
 
     private void saveTrackListToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        SaveFileDialog theDialog = new() {};
+        SaveFileDialog theDialog = new();
         theDialog.Filter = "Track List Files (*.txt)|*.txt";
         theDialog.Title = "Save Track List";
 
@@ -211,7 +211,7 @@ public partial class Form1 : Form
 
     private void openTrackListToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        OpenFileDialog theDialog = new() {};
+        OpenFileDialog theDialog = new();
         theDialog.Filter = "Track List Files (*.txt)|*.txt";
         theDialog.Title = "Open Track List";
 
