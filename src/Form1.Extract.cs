@@ -21,7 +21,7 @@ namespace X_LiveSDtoDAW_VS2022CS
                 // card's WaveFileCtr + 1. Output numbering therefore carries on from the first
                 // card: if the first card held 5 files, the second card's outputs start at 6. This
                 // must run before FileCtr is reset below.
-                if (intSDCardCtr == 2) { OutFileCtr = FileCtr; }
+                OutFileCtr = FileCtr;
             }
             else { OutFileCtr = 1; }  // Start number at 1 when only one SD card is being processed.
             // Source numbering always restarts at 1 for each card, while OutFileCtr may start
